@@ -186,6 +186,7 @@ namespace TelnoVex.R1Engine.Common.Contracts.ERPData
             CARA15 = source.CARA15;
             CARA16 = source.CARA16;
             Codice = source.Codice;
+            CodiceBrand = source.CodiceBrand;
             CodiceFornitore = source.CodiceFornitore;
             CodiceGruppoArticolo = source.CodiceGruppoArticolo;
             CodiceIvaAcquisto = source.CodiceIvaAcquisto;
@@ -205,6 +206,7 @@ namespace TelnoVex.R1Engine.Common.Contracts.ERPData
             UnitaMisuraVendita = source.UnitaMisuraVendita;
             Variante = source.Variante;
             ImageUrl = source.ImageUrl;
+            Taglie = source.Taglie;
         }
 
         #endregion

@@ -82,6 +82,7 @@ namespace TelnoVex.R1Engine.Common.Contracts.Tests
             Assert.True(item.Equals(new ArticoloContract { Codice = "A1", Descrizione = "Altro" }));
             Assert.False(item.Equals(new ArticoloContract { Codice = "A2", Descrizione = "Crema" }));
             Assert.False(item.Equals(null));
+            Assert.Single(new HashSet<ArticoloContract> { item, new ArticoloContract { Codice = "A1" } });
         }
 
         [Fact]

@@ -224,6 +224,14 @@ namespace TelnoVex.R1Engine.Common.Contracts.ERPData
             return Codice == other.Codice;
         }
 
+        /// <summary>
+        /// Object equality and the hash code follow Codice as well, so hash-based collections
+        /// treat items of one code as one.
+        /// </summary>
+        public override bool Equals(object obj) => Equals(obj as ArticoloContract);
+
+        public override int GetHashCode() => Codice?.GetHashCode() ?? 0;
+
         #endregion IEquatable
     }
 }

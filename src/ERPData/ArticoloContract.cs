@@ -167,7 +167,6 @@ namespace TelnoVex.R1Engine.Common.Contracts.ERPData
         /// </summary>
         public ArticoloContract(ArticoloContract source)
         {
-            Codice = source.Codice;
             AltezzaVendita = source.AltezzaVendita;
             CARA01 = source.CARA01;
             CARA02 = source.CARA02;
